@@ -14,7 +14,7 @@ public class Ruleta : MonoBehaviour
         // stopped.
         if (this.speed <= 0) {
             this.is_rotating = false;
-            this.Flecha();
+            this.show_message();
         } else if (this.is_rotating) {
             // Speed drops by one per frame, so spin length depends on frame rate.
             this.speed--;
@@ -32,7 +32,7 @@ public class Ruleta : MonoBehaviour
         transform.Rotate(Vector3.back * this.speed * Time.deltaTime);
     }
 
-    private void Flecha() {
+    private void show_message() {
         flecha.ShowMessage();
     }
 }
